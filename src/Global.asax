@@ -1,0 +1,1 @@
+<%@ Application Inherits="Melsano.RestPki.Site.Global" %>
